@@ -1,0 +1,16 @@
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+using GalaxyToolWeb;
+
+namespace ASP
+{
+    public class global_asax : HttpApplication
+    {
+        protected void Application_Start()
+        {
+            ViewEngines.Engines.Add(new CompiledViewEngine());
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Home", action = "Index", id = UrlParameter.Optional });
+        }
+    }
+}

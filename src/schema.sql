@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS Product (ProductId serial PRIMARY KEY, Name varchar(200) NOT NULL);
