@@ -27,5 +27,13 @@ get
 check "empty table answers 200" [ "$status" = 200 ]
 check "empty table lists no product" lacks '/Products/ProductDetail'
 
+sql "ALTER TABLE Product RENAME TO Product_away"
+get
+sql "ALTER TABLE Product_away RENAME TO Product"
+check "failing database answers 500" [ "$status" = 500 ]
+check "Error view shown" has '<h1 class="text-danger">Error.</h1>'
+check "Error view explains" has '<h2 class="text-danger">An error occurred while processing your request.</h2>'
+check "no footer on the Error view" lacks 'footer'
+
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]

@@ -9,6 +9,7 @@ namespace ASP
     {
         protected void Application_Start()
         {
+            GlobalFilters.Filters.Add(new HandleErrorAttribute());
             ViewEngines.Engines.Add(new CompiledViewEngine());
             RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Home", action = "Index", id = UrlParameter.Optional });
         }
