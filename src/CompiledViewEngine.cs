@@ -12,8 +12,9 @@ namespace GalaxyToolWeb
     public class CompiledViewEngine : VirtualPathProviderViewEngine
     {
         private readonly Dictionary<string, Type> views = typeof(CompiledViewEngine).Assembly.GetTypes()
-            .Where(type => type.GetCustomAttribute<PageVirtualPathAttribute>() != null)
-            .ToDictionary(type => type.GetCustomAttribute<PageVirtualPathAttribute>().VirtualPath, StringComparer.OrdinalIgnoreCase);
+            .Select(type => new { type, page = type.GetCustomAttribute<PageVirtualPathAttribute>() })
+            .Where(view => view.page != null)
+            .ToDictionary(view => view.page.VirtualPath, view => view.type, StringComparer.OrdinalIgnoreCase);
 
         public CompiledViewEngine()
         {
