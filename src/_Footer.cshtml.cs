@@ -198,7 +198,7 @@ WriteLiteral("                        <ul>\r\n                            <li><a
 WriteLiteral(" href=\"");
 
 #line 63 "E:\ESyletra-Repository\EDP_5th_Feb_2018\GalaxyTool\GalaxyToolWeb\Views\Shared\_Footer.cshtml"
-                                             Write(string.Concat("/Products/ProductDetail?id=", item.ProductId));
+                                             Write("/Products/ProductDetail?id=" + item.ProductId);
 
 #line default
 #line hidden
